@@ -44,6 +44,7 @@ namespace PatchRevisaReinicioSQL
                     {
                         bRequiere = false;
                     }
+                    regSubkey.Close();
                 }
 
                 return bRequiere;
